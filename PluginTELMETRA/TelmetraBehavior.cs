@@ -1,5 +1,4 @@
 using System.Drawing;
-using System.Drawing.Drawing2D;
 using Plugins;
 
 namespace PluginTELMETRA
